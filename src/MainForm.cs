@@ -273,7 +273,7 @@ namespace Dessin
 	        	// table column order.
 	        	StreamWriter sw = new StreamWriter(EnregistrementDialog.FileName);
 	
-	        	for(int i=0; i<=idx; i++)
+	        	for(int i=0; i<idx; i++)
 	        	{
 	        	    sw.Write(tbfig[i, 0] + ";");
 	        	    sw.Write(tbfig[i, 1] + ";");
@@ -308,7 +308,6 @@ namespace Dessin
 	        	    if (ligne.Trim() != "")
 	        	    {
 	        	        string[] ligneTableau = ligne.Split(';');
-	        	        idx += 1;
 	        	        // Int32.Parse throws on a non-numeric field, and indexing throws on a line
 	        	        // with fewer than six fields.
 	        	        tbfig[idx, 0] = Int32.Parse(ligneTableau[0]);
@@ -317,6 +316,7 @@ namespace Dessin
 	        	        tbfig[idx, 3] = Int32.Parse(ligneTableau[3]);
 	        	        tbfig[idx, 4] = Int32.Parse(ligneTableau[4]);
 	        	        tbfig[idx, 5] = Int32.Parse(ligneTableau[5]);
+	        	        idx += 1;
 	        	    }
 	        	    ligne = sr.ReadLine();
 	        	}

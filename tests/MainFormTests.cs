@@ -195,5 +195,39 @@ namespace Dessin.Tests
 			Assert.True(form.Visible);
 			Assert.Single(Application.OpenForms);
 		}
+		
+		[Fact]
+		public void EnregistrerPuisOuvrirRendLeMemeDessin()
+		{
+			string chemin = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".dessin");
+			Figure(10, 20, 50, 80);
+			Figure(100, 100, 150, 130);
+			Figure(200, 200, 260, 240);
+			Outil("radioButtonEffacer");
+			Clic(120, 110);
+			int[,] avant = (int[,])Table.Clone();
+			Champ<SaveFileDialog>("EnregistrementDialog").FileName = chemin;
+			Valider("enregistrerToolStripMenuItem");
+			Champ<Button>("buttonEffacer").PerformClick();
+			Champ<OpenFileDialog>("OuvrirDialog").FileName = chemin;
+			Valider("ouvrirToolStripMenuItem");
+			Assert.Equal(avant, Table);
+			Assert.Equal(3, Idx);
+			Assert.Equal(3, File.ReadAllLines(chemin).Length);
+			File.Delete(chemin);
+		}
+		
+		[Fact]
+		public void OuvrirSauteLesLignesVidesEtRangeDesLaLigneZero()
+		{
+			string chemin = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".dessin");
+			File.WriteAllText(chemin, "10;20;40;60;1;-16776961\n\n100;100;50;30;2;-65536\n");
+			Champ<OpenFileDialog>("OuvrirDialog").FileName = chemin;
+			Valider("ouvrirToolStripMenuItem");
+			Assert.Equal(new[] { 10, 20, 40, 60, 1, -16776961 }, Ligne(0));
+			Assert.Equal(new[] { 100, 100, 50, 30, 2, -65536 }, Ligne(1));
+			Assert.Equal(2, Idx);
+			File.Delete(chemin);
+		}
 	}
 }
