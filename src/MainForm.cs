@@ -90,11 +90,12 @@ namespace Dessin
 				
 				    // Rows are scanned from index 0 and only the first row whose box contains the
 				    // click is affected, so the earliest stored figure wins where figures overlap.
+				    // A line keeps its direction, so the box is taken between its two ends.
 				    while (!trouve && indice < tbfig.GetLength(0)){
-				        if (e.X > tbfig[indice, 0] &&
-				            e.X < (tbfig[indice, 2] + tbfig[indice, 0]) &&
-				            e.Y > tbfig[indice, 1] &&
-				            e.Y < (tbfig[indice, 3] + tbfig[indice, 1]))
+				        if (e.X > Math.Min(tbfig[indice, 0], tbfig[indice, 2] + tbfig[indice, 0]) &&
+				            e.X < Math.Max(tbfig[indice, 0], tbfig[indice, 2] + tbfig[indice, 0]) &&
+				            e.Y > Math.Min(tbfig[indice, 1], tbfig[indice, 3] + tbfig[indice, 1]) &&
+				            e.Y < Math.Max(tbfig[indice, 1], tbfig[indice, 3] + tbfig[indice, 1]))
 				        {
 				            trouve = true;
 				
@@ -124,10 +125,10 @@ namespace Dessin
 				
 				        while (!trouve && indice < tbfig.GetLength(0))
 				        {
-				            if (e.X > tbfig[indice, 0] &&
-				                e.X < (tbfig[indice, 2] + tbfig[indice, 0]) &&
-				                e.Y > tbfig[indice, 1] &&
-				                e.Y < (tbfig[indice, 3] + tbfig[indice, 1]))
+				            if (e.X > Math.Min(tbfig[indice, 0], tbfig[indice, 2] + tbfig[indice, 0]) &&
+				                e.X < Math.Max(tbfig[indice, 0], tbfig[indice, 2] + tbfig[indice, 0]) &&
+				                e.Y > Math.Min(tbfig[indice, 1], tbfig[indice, 3] + tbfig[indice, 1]) &&
+				                e.Y < Math.Max(tbfig[indice, 1], tbfig[indice, 3] + tbfig[indice, 1]))
 				            {
 				                trouve = true;
 				                figureselectionnee = indice;
@@ -142,6 +143,14 @@ namespace Dessin
 				                indice += 1;
 				            }
 				        }
+				        // A click outside every figure selects nothing, so the next click is a
+				        // first click again.
+				        if (!trouve)
+				        {
+				            p.Dispose();
+				            gr.Dispose();
+				            return;
+				        }
 				    }
 				    // Not reached in erase mode, so erasing stays on single clicks; drawing and
 				    // moving go on to wait for a second click.
@@ -155,12 +164,12 @@ namespace Dessin
 				
 				if (radioButtonRectangle.Checked)
 				{
-			        gr.DrawRectangle(p, x1, y1, x2 - x1, y2 - y1);
+			        gr.DrawRectangle(p, Math.Min(x1, x2), Math.Min(y1, y2), Math.Abs(x2 - x1), Math.Abs(y2 - y1));
 			        forme = 1;
 			    }
 			    else if (radioButtonElipse.Checked)
 			    {
-			        gr.DrawEllipse(p, x1, y1, x2 - x1, y2 - y1);
+			        gr.DrawEllipse(p, Math.Min(x1, x2), Math.Min(y1, y2), Math.Abs(x2 - x1), Math.Abs(y2 - y1));
 			        forme = 2;
 			    }
 			    else
@@ -183,17 +192,24 @@ namespace Dessin
 			
 			            panelDessin.Refresh();
 			        }
+			        else if (idx == tbfig.GetLength(0))
+			        {
+			            // The table is full: the figure is not stored, and the repaint removes it.
+			            MessageBox.Show("Le dessin contient déjà " + idx + " figures, c'est le maximum.", "Dessin");
+			            panelDessin.Refresh();
+			        }
 			        else
 			        {
 			            //enregistrement classique
 			            
-			            tbfig[idx, 0] = x1;
-			            tbfig[idx, 1] = y1;
-			            // Width and height are stored relative to the first click. For example,
-			            // (10,20) then (50,80) stores 10, 20, 40, 60. Lines use the same form, so
-			            // the end point is rebuilt as start plus offset.
-			            tbfig[idx, 2] = x2 - x1;
-			            tbfig[idx, 3] = y2 - y1;
+			            // Rectangles and ellipses are stored from their top-left corner, whichever
+			            // corner was clicked first. A line is stored from its first click, with the
+			            // offset to the second. For example, (10,20) then (50,80) stores 10, 20, 40,
+			            // 60 for any shape, and the line end is rebuilt as start plus offset.
+			            tbfig[idx, 0] = forme == 3 ? x1 : Math.Min(x1, x2);
+			            tbfig[idx, 1] = forme == 3 ? y1 : Math.Min(y1, y2);
+			            tbfig[idx, 2] = forme == 3 ? x2 - x1 : Math.Abs(x2 - x1);
+			            tbfig[idx, 3] = forme == 3 ? y2 - y1 : Math.Abs(y2 - y1);
 			            tbfig[idx, 4] = forme;
 			            // Colour is stored as one ARGB int so it fits the int table and the text
 			            // file.
@@ -206,11 +222,13 @@ namespace Dessin
 			    premierClic = true;
 			}
 			
+			p.Dispose();
+			gr.Dispose();
 		}
 		
 		void PanelDessinPaint(object sender, PaintEventArgs e)
 		{
-			gr = panelDessin.CreateGraphics();
+			gr = e.Graphics;
 			
 	        // Only rows below idx are redrawn. Zeroed rows inside that range draw nothing.
 	        for (int i = 0; i < idx; i++)
@@ -230,6 +248,7 @@ namespace Dessin
 	                // gives (10,20) to (50,80).
 	                gr.DrawLine(p, tbfig[i, 0], tbfig[i, 1], tbfig[i, 2] + tbfig[i, 0], tbfig[i, 3] + tbfig[i, 1]);
 	            }
+	            p.Dispose();
 	        }
 		}
 		

@@ -67,10 +67,15 @@ namespace Dessin.Tests
 			Clic(xb, yb);
 		}
 		
-		/// <summary>
-		/// Clique sur l'élément, puis valide le dialogue modal qu'il ouvre ; renvoie le type du dialogue.
-		/// </summary>
 		private Type Valider(string element)
+		{
+			return Valider(Champ<ToolStripItem>(element).PerformClick);
+		}
+		
+		/// <summary>
+		/// Fait l'action, puis valide le dialogue modal qu'elle ouvre ; renvoie le type du dialogue.
+		/// </summary>
+		private Type Valider(Action action)
 		{
 			Type dialogue = null;
 			Timer minuteur = new Timer();
@@ -98,7 +103,7 @@ namespace Dessin.Tests
 				}
 			};
 			minuteur.Start();
-			Champ<ToolStripItem>(element).PerformClick();
+			action();
 			minuteur.Dispose();
 			return dialogue;
 		}
@@ -125,6 +130,15 @@ namespace Dessin.Tests
 			Figure(30, 30, 60, 70);
 			Assert.Equal(4, Idx);
 			Assert.Equal(new[] { 30, 30, 30, 40, 1, Color.Blue.ToArgb() }, Ligne(3));
+			Outil("radioButtonElipse");
+			Figure(50, 80, 10, 20);
+			Assert.Equal(new[] { 10, 20, 40, 60, 2, Color.Blue.ToArgb() }, Ligne(4));
+			while (Idx < Table.GetLength(0))
+			{
+				Figure(10, 20, 50, 80);
+			}
+			Assert.NotNull(Valider(delegate { Figure(10, 20, 50, 80); }));
+			Assert.Equal(99, Idx);
 		}
 		
 		[Fact]
@@ -139,6 +153,11 @@ namespace Dessin.Tests
 			Assert.Equal(new int[6], Ligne(1));
 			Assert.Equal(10, Table[0, 0]);
 			Assert.Equal(2, Idx);
+			Outil("radioButtonLigne");
+			Figure(300, 300, 200, 250);
+			Outil("radioButtonEffacer");
+			Clic(250, 280);
+			Assert.Equal(new int[6], Ligne(2));
 		}
 		
 		[Fact]
@@ -150,6 +169,8 @@ namespace Dessin.Tests
 			Figure(30, 40, 200, 150);
 			Assert.Equal(new[] { 200, 150, 40, 60, 2, Color.Blue.ToArgb() }, Ligne(0));
 			Assert.Equal(1, Idx);
+			Figure(5, 5, 300, 300);
+			Assert.Equal(new[] { 200, 150, 40, 60, 2, Color.Blue.ToArgb() }, Ligne(0));
 		}
 		
 		[Fact]
