@@ -162,14 +162,26 @@ namespace Dessin
 				x2 = e.X;
 				y2 = e.Y;
 				
+				// Rectangles and ellipses go from their top-left corner, whichever corner was
+				// clicked first. A line keeps its direction.
+				if (radioButtonRectangle.Checked || radioButtonElipse.Checked)
+				{
+					int gauche = Math.Min(x1, x2);
+					int haut = Math.Min(y1, y2);
+					x2 = Math.Max(x1, x2);
+					y2 = Math.Max(y1, y2);
+					x1 = gauche;
+					y1 = haut;
+				}
+				
 				if (radioButtonRectangle.Checked)
 				{
-			        gr.DrawRectangle(p, Math.Min(x1, x2), Math.Min(y1, y2), Math.Abs(x2 - x1), Math.Abs(y2 - y1));
+			        gr.DrawRectangle(p, x1, y1, x2 - x1, y2 - y1);
 			        forme = 1;
 			    }
 			    else if (radioButtonElipse.Checked)
 			    {
-			        gr.DrawEllipse(p, Math.Min(x1, x2), Math.Min(y1, y2), Math.Abs(x2 - x1), Math.Abs(y2 - y1));
+			        gr.DrawEllipse(p, x1, y1, x2 - x1, y2 - y1);
 			        forme = 2;
 			    }
 			    else
@@ -202,14 +214,13 @@ namespace Dessin
 			        {
 			            //enregistrement classique
 			            
-			            // Rectangles and ellipses are stored from their top-left corner, whichever
-			            // corner was clicked first. A line is stored from its first click, with the
-			            // offset to the second. For example, (10,20) then (50,80) stores 10, 20, 40,
-			            // 60 for any shape, and the line end is rebuilt as start plus offset.
-			            tbfig[idx, 0] = forme == 3 ? x1 : Math.Min(x1, x2);
-			            tbfig[idx, 1] = forme == 3 ? y1 : Math.Min(y1, y2);
-			            tbfig[idx, 2] = forme == 3 ? x2 - x1 : Math.Abs(x2 - x1);
-			            tbfig[idx, 3] = forme == 3 ? y2 - y1 : Math.Abs(y2 - y1);
+			            tbfig[idx, 0] = x1;
+			            tbfig[idx, 1] = y1;
+			            // Width and height are stored relative to the first point. For example,
+			            // (10,20) then (50,80) stores 10, 20, 40, 60. Lines use the same form, so
+			            // the end point is rebuilt as start plus offset.
+			            tbfig[idx, 2] = x2 - x1;
+			            tbfig[idx, 3] = y2 - y1;
 			            tbfig[idx, 4] = forme;
 			            // Colour is stored as one ARGB int so it fits the int table and the text
 			            // file.
